@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.IO;
+
+namespace DynamicDataSources
+{
+   public partial class WebForm1 : System.Web.UI.Page
+   {
+      /// <summary>
+      /// Runs on every request, postbacks included, so the RDL layout is set first and
+      /// Button1_Click then replaces it with the selected layout.
+      /// </summary>
+      protected void Page_Load(object sender, System.EventArgs e)
+      {
+         var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/RDL报表.rdlx")));
+         // The handler must be attached before the viewer renders, or the RDL data set gets no
+         // rows.
+         report.Document.LocateDataSource += Locatedate;
+         WebViewer1.Report = report;
+      }
+
+        /// <summary>
+        /// Only DataSource1/DataSet1 is filled; any other data source or set name leaves args.Data
+        /// unset.
+        /// </summary>
+        private void Locatedate(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
+        {
+            if (args.DataSourceName == "DataSource1")
+            {
+                if (args.DataSetName == "DataSet1")
+                {
+                    args.Data = Returndata();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Six columns, all string-typed because Columns.Add is given no type; numbers such as 10
+        /// are stored as "10".
+        /// </summary>
+        private DataTable Returndata()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("产品编号");
+            dt.Columns.Add("产品名称");
+            dt.Columns.Add("单价");
+            dt.Columns.Add("库存量");
+            dt.Columns.Add("产地");
+            dt.Columns.Add("产量");
+
+            dt.Rows.Add("A001", "苹果", 10, 300, "中国", 2000);
+            dt.Rows.Add("A002", "葡萄", 20, 200, "中国", 3000);
+            dt.Rows.Add("A003", "香蕉", 30, 400, "中国", 2500);
+            dt.Rows.Add("A004", "苹果", 10, 300, "中国", 1250);
+            dt.Rows.Add("A005", "葡萄", 20, 200, "中国", 1360);
+            dt.Rows.Add("A006", "香蕉", 30, 400, "中国", 1560);
+            dt.Rows.Add("A007", "苹果", 10, 300, "中国", 5264);
+            dt.Rows.Add("A008", "葡萄", 20, 200, "中国", 2465);
+            dt.Rows.Add("A009", "香蕉", 30, 400, "中国", 3200);
+            return dt;
+        }
+
+        /// <summary>
+        /// Four columns whose names must match the DataField values of the section layouts; codes
+        /// repeat, for example A10102 appears twice.
+        /// </summary>
+        private DataTable GetDataSource()
+        {
+            DataTable dt = new DataTable();
+
+            dt.Columns.Add("产品编号");
+            dt.Columns.Add("产品名称");
+            dt.Columns.Add("单价");
+            dt.Columns.Add("库存量");
+
+            dt.Rows.Add("A10002", "苹果", 10, 50);
+            dt.Rows.Add("A15681", "香蕉", 20, 150);
+            dt.Rows.Add("A15682", "菠萝", 30, 550);
+            dt.Rows.Add("A10102", "苹果", 40, 350);
+            dt.Rows.Add("A12681", "香蕉", 50, 450);
+            dt.Rows.Add("A15081", "菠萝", 60, 550);
+            dt.Rows.Add("A10102", "苹果", 70, 650);
+            dt.Rows.Add("A15281", "香蕉", 80, 250);
+            dt.Rows.Add("A15671", "菠萝", 90, 650);
+            return dt;
+        }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            // Index 0 to 3 picks one layout; any other index leaves the report set by Page_Load.
+            var index = DropDownList1.SelectedIndex;
+            if (index == 0)
+            {
+                var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/RDL报表.rdlx")));
+                report.Document.LocateDataSource += Locatedate;
+                WebViewer1.Report = report;
+            }
+
+            if (index == 1)
+            {
+                var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/页面报表.rdlx")));
+                report.Document.LocateDataSource += Locatedate;
+                WebViewer1.Report = report;
+            }
+            if (index == 2)
+            {
+                var report = new GrapeCity.ActiveReports.SectionReport();
+                // A loaded .rpx layout gets its data only through DataSource, since
+                // LocateDataSource applies to page reports.
+                report.LoadLayout(Server.MapPath(@"Reports\区域报表.rpx"));
+                report.DataSource = GetDataSource();
+                WebViewer1.Report = report;
+            }
+            if (index == 3)
+            {
+                var report = new MultipleDataSources.Reports.SectionReport1();
+                // DataSource is set before Run so the detail section binds to these rows.
+                report.DataSource = GetDataSource();
+                report.Run();
+                WebViewer1.Report = report;
+            }
+        }
+    }
+}
