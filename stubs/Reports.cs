@@ -37,11 +37,12 @@ namespace GrapeCity.ActiveReports
                 Document.Locate(args);
                 var document = new GeneratedDocument();
                 document.Lines.Add(fields.Select(field => new Cell((string)field.Attribute("Name"), null)).ToArray());
+                var dataFields = fields.Select(field => Named(field, "DataField").First().Value).ToList();
                 if (args.Data is DataTable table)
                 {
                     foreach (DataRow row in table.Rows)
                     {
-                        document.Lines.Add(fields.Select(field => new Cell(Convert.ToString(row[Named(field, "DataField").First().Value]), null)).ToArray());
+                        document.Lines.Add(dataFields.Select(name => new Cell(Convert.ToString(row[name]), null)).ToArray());
                     }
                 }
                 yield return document;
