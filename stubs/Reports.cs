@@ -122,11 +122,12 @@ namespace GrapeCity.ActiveReports
         {
             var document = new GeneratedDocument();
             document.Lines.Add(Boxes<PageHeader>().Select(box => new Cell(box.Text, box.Style)).ToArray());
+            var details = Boxes<Detail>().ToList();
             if (DataSource is DataTable table)
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    document.Lines.Add(Boxes<Detail>().Select(box => new Cell(string.IsNullOrEmpty(box.DataField) ? box.Text : Convert.ToString(row[box.DataField]), box.Style)).ToArray());
+                    document.Lines.Add(details.Select(box => new Cell(string.IsNullOrEmpty(box.DataField) ? box.Text : Convert.ToString(row[box.DataField]), box.Style)).ToArray());
                 }
             }
             Document = document;
