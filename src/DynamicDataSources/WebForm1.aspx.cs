@@ -15,7 +15,7 @@ namespace DynamicDataSources
          var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/RDL报表.rdlx")));
          // The handler must be attached before the viewer renders, or the RDL data set gets no
          // rows.
-         report.Document.LocateDataSource += Locatedate;
+         report.Document.LocateDataSource += LocateData;
          WebViewer1.Report = report;
       }
 
@@ -23,7 +23,7 @@ namespace DynamicDataSources
         /// Only DataSource1/DataSet1 is filled; any other data source or set name leaves args.Data
         /// unset.
         /// </summary>
-        private void Locatedate(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
+        private void LocateData(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
         {
             if (args.DataSourceName == "DataSource1")
             {
@@ -92,14 +92,14 @@ namespace DynamicDataSources
             if (index == 0)
             {
                 var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/RDL报表.rdlx")));
-                report.Document.LocateDataSource += Locatedate;
+                report.Document.LocateDataSource += LocateData;
                 WebViewer1.Report = report;
             }
 
             if (index == 1)
             {
                 var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/页面报表.rdlx")));
-                report.Document.LocateDataSource += Locatedate;
+                report.Document.LocateDataSource += LocateData;
                 WebViewer1.Report = report;
             }
             if (index == 2)

@@ -13,14 +13,14 @@ namespace DynamicDataSources
         {
             var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/RDL报表.rdlx")));
             // Hooked before display so the report's DataSet1 gets data when it is located.
-            report.Document.LocateDataSource += Locatedate;
+            report.Document.LocateDataSource += LocateData;
             WebViewer1.Report = report;
         }
 
         /// <summary>
         /// Answers only DataSource1/DataSet1; other names get no data from here.
         /// </summary>
-        private void Locatedate(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
+        private void LocateData(object sender, GrapeCity.ActiveReports.LocateDataSourceEventArgs args)
         {
             if (args.DataSourceName == "DataSource1")
             {
@@ -92,14 +92,14 @@ namespace DynamicDataSources
             if (index == 0)
             {
                 var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/RDL报表.rdlx")));
-                report.Document.LocateDataSource += Locatedate;
+                report.Document.LocateDataSource += LocateData;
                 WebViewer1.Report = report;
             }
 
             if (index == 1)
             {
                 var report = new GrapeCity.ActiveReports.PageReport(new FileInfo(Server.MapPath(@"Reports/页面报表.rdlx")));
-                report.Document.LocateDataSource += Locatedate;
+                report.Document.LocateDataSource += LocateData;
                 WebViewer1.Report = report;
             }
             if (index == 2)
